@@ -6,6 +6,10 @@ using System.Collections.Generic;
 
 public partial class gen_platform: MonoBehaviour
 {
+	public Transform ball_data,prefab,platform_pos;
+	Queue<Transform> prefab_holder;
+	Vector3 start_position,position;
+	float ball_initial_pos,ball_travel_dist;
 	
 	void Start()
 	{
