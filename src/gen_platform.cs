@@ -32,9 +32,9 @@ public partial class gen_platform: MonoBehaviour
 	
 	void Update()
 	{ ball_travel_dist = ball_data.position.x-ball_initial_pos;
-		// At most one piece is recycled per frame, once the rear piece's centre falls behind the
+		// At most one piece is recycled per frame, once the rear piece's right edge falls behind the
 		// ball.
-		if(prefab_holder.Peek().position.x<ball_travel_dist)
+		if(prefab_holder.Peek().position.x+prefab.localScale.x/2<ball_travel_dist)
 		arrange();	
 
 		platform_pos.position=new Vector3(prefab_holder.Peek().position.x,5,0);

@@ -18,7 +18,6 @@ namespace UnityEngine
 	}
 	public class MonoBehaviour : Object
 	{
-		// As the engine calls Start and Update.
 		public void SendMessage(string methodName) => GetType().GetMethod(methodName, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(this, null);
 	}
 	public static class Random
